@@ -1,0 +1,20 @@
+namespace BraneLia.Revit.ExcelReader.Utils
+{
+    internal class Argument<T> : IArgument<T>
+    {
+        private T _value;
+
+        /// <summary>
+        /// Stores value unchecked; null or default passes through.
+        /// </summary>
+        public Argument(T value)
+        {
+            _value = value;
+        }
+
+        /// <summary>
+        /// Explicit implementation, so Value is readable only through IArgument&lt;T&gt;.
+        /// </summary>
+        T IArgument<T>.Value => _value;
+    }
+}

@@ -1,0 +1,50 @@
+using Autodesk.Revit.DB;
+using System.Drawing;
+
+namespace BraneLia.Revit.Extentions.Common.Controls
+{
+    public class TreeNodeTagInfo
+    {
+        private ElementId _categoryId;
+
+        private Bitmap _previewImage;
+
+        private ElementId _typeId;
+
+        private ElementId _familyId;
+
+        /// <summary>
+        /// Neither constructor sets this, so it stays false until assigned, independent of whether
+        /// PreviewImage holds a picture.
+        /// </summary>
+        public bool NoImage { get; set; }
+
+        /// <summary>
+        /// This overload leaves FamilyId null, so readers of FamilyId must allow for a missing
+        /// family.
+        /// </summary>
+        public TreeNodeTagInfo(ElementId catId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _previewImage = image;
+        }
+
+        public TreeNodeTagInfo(ElementId catId, ElementId famId, ElementId typeId, Bitmap image)
+        {
+            _categoryId = catId;
+            _typeId = typeId;
+            _familyId = famId;
+            _previewImage = image;
+        }
+
+        public ElementId TypeId { get => _typeId; set => _typeId = value; }
+
+        public ElementId FamilyId { get => _familyId; set => _familyId = value; }
+
+        public Bitmap PreviewImage { get => _previewImage; set => _previewImage = value; }
+
+        public ElementId CategoryId { get => _categoryId; set => _categoryId = value; }
+    }
+
+}

@@ -1,0 +1,78 @@
+using Autodesk.Revit.DB;
+
+namespace BraneLia.Revit.Extentions.Forms;
+
+/// <summary>
+/// Every member is settable, so a stored record can be updated in place.
+/// </summary>
+public class SelectedElementsInfo
+{
+    private ElementId _id;
+    private XYZ _insertionPoint;
+    private Element _host;
+    private XYZ _facingOrientation;
+    private XYZ _handOrientation;
+
+    public XYZ HandOrientation
+    {
+        get => _handOrientation;
+        set => _handOrientation = value;
+    }
+
+    public XYZ FacingOrientation
+    {
+        get => _facingOrientation;
+        set => _facingOrientation = value;
+    }
+
+    private double _rotation;
+
+    public double Rotation
+    {
+        get => _rotation;
+        set => _rotation = value;
+    }
+
+
+    public Element Host
+    {
+        get => _host;
+        set => _host = value;
+    }
+
+    /// <summary>
+    /// This overload leaves FacingOrientation and HandOrientation null and Rotation at 0, so set
+    /// them before reading them back.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+    }
+
+    /// <summary>
+    /// Values are stored as passed, with no normalising or null checks.
+    /// </summary>
+    public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation,XYZ handOrientation)
+    {
+        _id = id;
+        _insertionPoint = insertionPoint;
+        _host = host;
+        _facingOrientation = facing;
+        _rotation = rotation;
+        _handOrientation = handOrientation;
+    }
+
+    public XYZ InsertionPoint
+    {
+        get => _insertionPoint;
+        set => _insertionPoint = value;
+    }
+
+    public ElementId Id
+    {
+        get => _id;
+        set => _id = value;
+    }
+}
