@@ -1,0 +1,8 @@
+namespace BraneLia.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Straight,
+        Sloped
+    }
+}

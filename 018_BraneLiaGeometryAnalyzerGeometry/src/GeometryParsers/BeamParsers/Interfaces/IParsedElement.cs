@@ -1,0 +1,3 @@
+namespace BraneLia.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement;

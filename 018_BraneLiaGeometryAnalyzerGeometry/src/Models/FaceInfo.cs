@@ -1,0 +1,3 @@
+namespace BraneLia.GeometryAnalyzer.Models;
+
+public class FaceInfo;
