@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Styles.Themes.Common
+{
+    public class CommonTheme : IThemeResources
+    {
+    }
+}

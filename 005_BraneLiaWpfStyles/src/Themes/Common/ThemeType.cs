@@ -1,0 +1,8 @@
+namespace BraneLia.Wpf.Styles.Themes.Common
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

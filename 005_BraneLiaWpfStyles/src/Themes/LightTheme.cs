@@ -1,0 +1,8 @@
+using BraneLia.Wpf.Styles.Themes.Common;
+
+namespace BraneLia.Wpf.Styles.Themes
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Styles
+{
+    public class WpfStylesPreload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CNCElementType
+    {
+    }
+}

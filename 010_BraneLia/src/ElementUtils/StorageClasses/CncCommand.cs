@@ -1,0 +1,6 @@
+namespace BraneLia.ElementUtils.StorageClasses
+{
+    public class CncCommand
+    {
+    }
+}

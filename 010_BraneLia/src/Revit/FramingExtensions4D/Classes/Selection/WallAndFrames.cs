@@ -1,0 +1,6 @@
+namespace BraneLia.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

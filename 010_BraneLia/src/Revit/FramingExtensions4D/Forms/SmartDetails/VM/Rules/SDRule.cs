@@ -1,0 +1,6 @@
+namespace BraneLia.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules
+{
+    public class SDRule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Revit.FramingExtensions4D.SF.Models.Entities
+{
+    public class LayeredHostM
+    {
+    }
+}
