@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using BraneLia.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace BraneLia.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

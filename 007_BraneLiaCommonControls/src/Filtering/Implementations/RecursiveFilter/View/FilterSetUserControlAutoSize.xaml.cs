@@ -1,4 +1,3 @@
-using BraneLia.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 using System.Windows.Controls;
 
 namespace BraneLia.CommonControls.Filtering.Implementations.RecursiveFilter.View;

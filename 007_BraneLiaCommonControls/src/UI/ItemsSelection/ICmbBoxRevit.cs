@@ -1,0 +1,7 @@
+namespace BraneLia.CommonControls.UI.ItemsSelection
+{
+    public interface ICmbBoxRevit
+    {
+        ComboBoxRevitVM ComboBoxRevitVMDataContext { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Extensions
+{
+    public class WpfStylesPreload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Controls
+{
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.Wpf.Common
+{
+    public class Preload
+    {
+    }
+}

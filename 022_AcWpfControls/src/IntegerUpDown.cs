@@ -1,0 +1,6 @@
+namespace Ac.WpfControls
+{
+    public class IntegerUpDown
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}

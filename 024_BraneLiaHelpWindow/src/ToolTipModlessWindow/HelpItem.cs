@@ -1,0 +1,6 @@
+namespace BraneLia.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

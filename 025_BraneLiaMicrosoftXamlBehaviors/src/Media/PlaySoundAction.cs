@@ -1,0 +1,6 @@
+namespace BraneLia.Microsoft.Xaml.Behaviors.Media
+{
+    public class PlaySoundAction
+    {
+    }
+}
