@@ -1,0 +1,6 @@
+namespace BraneLia.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

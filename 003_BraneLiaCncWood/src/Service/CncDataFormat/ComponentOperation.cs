@@ -1,0 +1,6 @@
+namespace BraneLia.CncWood.Service.CncDataFormat
+{
+    public class ComponentOperation
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BraneLia.CncWood.Service.Frame
+{
+    public interface ICncFrame
+    {
+    }
+}
