@@ -11,9 +11,9 @@ namespace BraneLia.Geometry
         {
             try
             {
-                // Hash joins the text of endpoint 0 then endpoint 1, so the same line with
-                // reversed direction can hash differently.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                // Hash combines the texts of both endpoints in either order, so the same line with
+                // reversed direction hashes the same, as Equals calls them equal.
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             }
             catch
             {

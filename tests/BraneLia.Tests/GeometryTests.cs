@@ -19,6 +19,7 @@ public class GeometryTests
         Assert.True(comparer.Equals(L(0, 0, 1, 2), L(0, 0, 1, 2)));
         Assert.True(comparer.Equals(L(0, 0, 1, 2), L(1, 2, 0, 0)));
         Assert.False(comparer.Equals(L(0, 0, 1, 2), L(0, 0, 1, 3)));
+        Assert.Single(new[] { L(0, 0, 1, 2), L(1, 2, 0, 0) }.Distinct(comparer));
     }
 
     [Fact]

@@ -8,8 +8,11 @@ using Xunit;
 namespace BraneLia.Tests;
 
 /// <summary>
-/// One class, so the tests that set the shared Localization.Language run one at a time.
+/// One class, so the tests that set the shared Localization.Language run one at a time; and alone,
+/// because another test's garbage collection can interrupt Mono's first connection to the display.
 /// </summary>
+[CollectionDefinition(nameof(LocalizationTests), DisableParallelization = true)]
+[Collection(nameof(LocalizationTests))]
 public class LocalizationTests
 {
     private class NestedForm : Form

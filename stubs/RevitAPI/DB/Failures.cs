@@ -8,7 +8,7 @@ namespace Autodesk.Revit.DB
 
     public enum FailureProcessingResult { Continue, ProceedWithCommit, ProceedWithRollBack, WaitForUserInput }
 
-    public enum FailureResolutionType { Default, DeleteElements, FixElements, UnlockConstraints }
+    public enum FailureResolutionType { Default }
 
     public class FailureDefinitionId(Guid guid)
     {

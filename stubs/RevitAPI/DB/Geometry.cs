@@ -18,11 +18,7 @@ namespace Autodesk.Revit.DB
             _end = end;
         }
 
-        public static Line CreateBound(XYZ start, XYZ end)
-        {
-            if (start.IsAlmostEqualTo(end)) throw new ArgumentException("The line is too short.");
-            return new Line(start, end);
-        }
+        public static Line CreateBound(XYZ start, XYZ end) => new Line(start, end);
 
         public XYZ Direction => (_end - _start).Normalize();
         public double Length => (_end - _start).GetLength();

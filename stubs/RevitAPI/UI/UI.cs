@@ -4,7 +4,7 @@ using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.UI
 {
-    public enum TaskDialogResult { None, Ok, Cancel, Close }
+    public enum TaskDialogResult { Close }
 
     public static class TaskDialog
     {
@@ -41,7 +41,7 @@ namespace Autodesk.Revit.UI
         public Guid Guid { get; } = guid;
     }
 
-    public enum Result { Cancelled, Failed, Succeeded }
+    public enum Result { Succeeded }
 
     public class UIControlledApplication
     {
