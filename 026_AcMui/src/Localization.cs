@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -17,11 +18,13 @@ namespace Ac.Mui
         /// </summary>
         public static string Language { get; set; } = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
+        private static readonly ConcurrentDictionary<Assembly, ResourceManager> ResourceManagers = new ConcurrentDictionary<Assembly, ResourceManager>();
+
         public static string GetString(Assembly assembly, string code, string defaultValue)
         {
             try
             {
-                var resources = new ResourceManager(assembly.GetName().Name + ".Mui", assembly);
+                var resources = ResourceManagers.GetOrAdd(assembly, a => new ResourceManager(a.GetName().Name + ".Mui", a));
                 return resources.GetString(code, CultureInfo.GetCultureInfo(Language)) ?? defaultValue;
             }
             catch (Exception e) when (e is MissingManifestResourceException || e is CultureNotFoundException)
