@@ -22,8 +22,7 @@ namespace BraneLia.SmartBrowser.Mui
           System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string GetString(string mlCode, string defaultValue = "")
         {
-            // GetExecutingAssembly always names this assembly, whichever assembly made the call.
-            return Ac.Mui.Localization.GetString(System.Reflection.Assembly.GetExecutingAssembly()
+            return Ac.Mui.Localization.GetString(System.Reflection.Assembly.GetCallingAssembly()
                 , mlCode, defaultValue);
         }
 

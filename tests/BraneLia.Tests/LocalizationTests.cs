@@ -33,7 +33,8 @@ public class LocalizationTests
     public void SmartBrowserMui_LooksUpTexts()
     {
         Localization.Language = "en";
-        Assert.Equal("fallback", SmartBrowserMui.GetString("greeting", "fallback"));
+        Assert.Equal("{0} has {1} parts", SmartBrowserMui.GetString("greeting", "fallback"));
+        Assert.Equal("fallback", SmartBrowserMui.GetString("missing", "fallback"));
         Assert.Equal("Wall has 3 parts", SmartBrowserMui.GetString("greeting", new object[] { "Wall", 3 }));
         Assert.Equal("missing", SmartBrowserMui.GetString("missing", new object[0]));
     }
