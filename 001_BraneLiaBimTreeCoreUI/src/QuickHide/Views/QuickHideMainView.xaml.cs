@@ -31,9 +31,9 @@ namespace BraneLia.BimTreeCore.UI.QuickHide.Views
 
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
-            // DataContext is still null if Loaded fires before SetModel; SetModel then makes the
-            // call.
-            if (((QuickHideRepresenterModel) DataContext) != null)
+            // Only a model with a ParentView is loaded here; SetModel has already loaded the
+            // others. DataContext is still null if Loaded fires before SetModel.
+            if (((QuickHideRepresenterModel) DataContext)?.ParentView != null)
             {
                 ((QuickHideRepresenterModel) DataContext).ViewLoaded();
             }
