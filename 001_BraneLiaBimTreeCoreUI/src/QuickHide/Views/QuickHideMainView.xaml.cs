@@ -25,7 +25,7 @@ namespace BraneLia.BimTreeCore.UI.QuickHide.Views
             // called here.
             if (bimModel.ParentView == null)
             {
-                ((QuickHideRepresenterModel) DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
             }
         }
 

@@ -30,7 +30,7 @@ namespace BraneLia.CommonControls.UI.ItemsSelection
 
             // Prefers the combo box's own ICmbBoxRevit data context; any other parameter, null
             // included, falls back to the constructor's view model.
-            if (((parameter as ComboBox)?.DataContext as ICmbBoxRevit) is not null and ICmbBoxRevit vm)
+            if ((parameter as ComboBox)?.DataContext is ICmbBoxRevit vm)
             {
                 vm.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
             }

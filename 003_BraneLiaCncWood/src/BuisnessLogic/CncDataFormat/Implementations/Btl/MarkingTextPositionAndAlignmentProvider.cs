@@ -67,7 +67,7 @@ namespace BraneLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.Btl
                     number = _positionBits[combination];
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 

@@ -81,7 +81,7 @@ namespace BraneLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
                     {
                         foreach (var ezfPart in building.Parts)
                         {
-                            EzxPart ezfXPart = new EzxPart()
+                            EzxPart ezxPart = new EzxPart()
                             {
                                 JobName = job.JobName,
                                 PackageName = bundle.BundleName,
@@ -125,10 +125,10 @@ namespace BraneLia.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
 
 
 
-                            ezfXPart.Optionals = optionals;
+                            ezxPart.Optionals = optionals;
 
 
-                            ezxFile.ArrayOfEzxPart.Add(ezfXPart);
+                            ezxFile.ArrayOfEzxPart.Add(ezxPart);
                         }
                     }
                 }
